@@ -165,6 +165,7 @@ namespace App.Tests {
       var past = (await client.GetPageAsync(new CommonGetPageReqDto { PageNumber = 3, PageSize = 2 })).Data;
       Assert.Empty(past.Items);
       Assert.Equal(3, past.PageInfo.TotalCount);
+      Assert.Empty((await client.GetPageAsync(new CommonGetPageReqDto { PageNumber = 3, PageSize = int.MaxValue })).Data.Items);
 
       var lookupPage = (await client.LookupGetPageAsync(new CommonGetPageReqDto { PageNumber = 1, PageSize = 2 })).Data;
       Assert.Equal(new[] { new CommonLookupResDto { Id = ids[0], Name = "A" }, new CommonLookupResDto { Id = ids[1], Name = "B" } }, lookupPage.Items);

@@ -121,7 +121,7 @@ namespace App.Grpc.Protobuf.Common.v1 {
       var data = new TData {
         PageInfo = new CommonPageInfoResDto { PageNumber = request.PageNumber, PageSize = request.PageSize, TotalCount = all.Count }
       };
-      data.Items.AddRange(all.Skip((request.PageNumber - 1) * request.PageSize).Take(request.PageSize));
+      data.Items.AddRange(all.Skip((int) Math.Clamp((request.PageNumber - 1L) * request.PageSize, 0, all.Count)).Take(request.PageSize));
       return Task.FromResult(new T { Status = 200, Data = data });
     }
   }

@@ -9,11 +9,11 @@ using System.IO;
 
 namespace App.Grpc.Protobuf.organizationperformancemodelservice.capabilities.v1 {
 
-  /// <summary>Holder for reflection information generated from protos/organizationperformancemodelservice/capabilities/v1/capability-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/organizationperformancemodelservice/capabilities/v1/capability-v1.proto</summary>
   public static class CapabilityV1Reflection {
 
     #region Descriptor
-    /// <summary>File descriptor for protos/organizationperformancemodelservice/capabilities/v1/capability-v1.proto</summary>
+    /// <summary>File descriptor for api/organizationperformancemodelservice/capabilities/v1/capability-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Clients use this to reach service and method metadata by reflection, such as lookups by
       // fully qualified service name.

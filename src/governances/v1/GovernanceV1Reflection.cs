@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.organizationperformancemodelservice.governances.v1 {
 
-  /// <summary>Holder for reflection information generated from Api/organizationperformancemodelservice/governances/v1/governance-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/organizationperformancemodelservice/governances/v1/governance-v1.proto</summary>
   public static partial class GovernanceV1Reflection {
 
     #region Descriptor
-    /// <summary>File descriptor for Api/organizationperformancemodelservice/governances/v1/governance-v1.proto</summary>
+    /// <summary>File descriptor for api/organizationperformancemodelservice/governances/v1/governance-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Holds the value set once by the static constructor below, so any read of this property
       // first runs that constructor and never sees null.

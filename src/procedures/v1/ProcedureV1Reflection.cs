@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.organizationperformancemodelservice.procedures.v1 {
 
-  /// <summary>Holder for reflection information generated from Api/organizationperformancemodelservice/procedures/v1/procedure-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/organizationperformancemodelservice/procedures/v1/procedure-v1.proto</summary>
   public static partial class ProcedureV1Reflection {
 
     #region Descriptor
-    /// <summary>File descriptor for Api/organizationperformancemodelservice/procedures/v1/procedure-v1.proto</summary>
+    /// <summary>File descriptor for api/organizationperformancemodelservice/procedures/v1/procedure-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }

@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.organizationperformancemodelservice.vacationplans.v1 {
 
-  /// <summary>Holder for reflection information generated from Api/OrganizationPerformanceModelService/VacationPlans/v1/vacationplan-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/organizationperformancemodelservice/vacationplans/v1/vacationplan-v1.proto</summary>
   public static class VacationplanV1Reflection {
 
     #region Descriptor
-    /// <summary>File descriptor for Api/OrganizationPerformanceModelService/VacationPlans/v1/vacationplan-v1.proto</summary>
+    /// <summary>File descriptor for api/organizationperformancemodelservice/vacationplans/v1/vacationplan-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Exposes the descriptor that gRPC reflection and tooling use to discover the service's
       // methods and message types.

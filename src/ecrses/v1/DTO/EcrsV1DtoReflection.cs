@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.organizationperformancemodelservice.ecrses.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from Capi/organizationperformancemodelservice/ecrses/v1/ecrs-v1-dto.proto</summary>
+  /// <summary>Holder for reflection information generated from api/organizationperformancemodelservice/ecrses/v1/ecrs-v1-dto.proto</summary>
   public static class EcrsV1DtoReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for Capi/organizationperformancemodelservice/ecrses/v1/ecrs-v1-dto.proto</summary>
+    /// <summary>File descriptor for api/organizationperformancemodelservice/ecrses/v1/ecrs-v1-dto.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Reading this property triggers the static constructor, which builds and links the
       // descriptor before it is returned.

@@ -7,7 +7,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.organizationperformancemodelservice.processes.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from Api/organizationperformancemodelservice/processes/v1/process-v1-dto.proto</summary>
+  /// <summary>Holder for reflection information generated from api/organizationperformancemodelservice/processes/v1/process-v1-dto.proto</summary>
   public static class ProcessV1DtoReflection {
 
     #region Descriptor

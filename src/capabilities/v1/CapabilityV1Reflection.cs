@@ -3,9 +3,6 @@
 
 using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
-using grpc = global::Grpc.Core;
-using System;
-using System.IO;
 
 namespace App.Grpc.Protobuf.organizationperformancemodelservice.capabilities.v1 {
 

@@ -1,12 +1,9 @@
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
-using grpc = global::Grpc.Core;
 using scg = global::System.Collections.Generic;
 using pb = global::Google.Protobuf;
-using proto = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
-using sc = global::System.Collections;
 
 namespace App.Grpc.Protobuf.organizationperformancemodelservice.projects.v1 {
 
